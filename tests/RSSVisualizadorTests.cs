@@ -28,7 +28,7 @@ namespace RSSViewer.Tests
             Directory.CreateDirectory(Path.Combine(root, "teste"));
         }
 
-        private RSSVisualizador Show(params string[] savedLinks)
+        private void Show(params string[] savedLinks)
         {
             using (SqliteConnection database = new SqliteConnection("Data Source=" + Path.Combine(root, "teste", "rss.mdb")))
             {
@@ -41,15 +41,14 @@ namespace RSSViewer.Tests
                     insert.ExecuteNonQuery();
                 }
             }
-            return ShowWithoutDatabase();
+            ShowWithoutDatabase();
         }
 
-        private RSSVisualizador ShowWithoutDatabase()
+        private void ShowWithoutDatabase()
         {
             Environment.SetEnvironmentVariable("OLEDB_ROOT", root);
             form = new RSSVisualizador();
             form.Show();
-            return form;
         }
 
         public void Dispose()
