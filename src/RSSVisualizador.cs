@@ -132,6 +132,7 @@ namespace RSSViewer
             }
             catch (Exception ex)
             {
+                oleConn.Close();
                 Interaction.MsgBox("Erro de acesso aos dados : " + ex.Message, MsgBoxStyle.OkOnly, null);
             }
             return dt;

@@ -33,6 +33,11 @@ namespace System.Data.OleDb
         {
             sqlite.Open();
         }
+
+        public void Close()
+        {
+            sqlite.Close();
+        }
     }
 
     public class OleDbCommand

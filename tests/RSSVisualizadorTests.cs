@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
+using Mono.Unix;
 using Xunit;
 
 namespace RSSViewer.Tests
@@ -51,6 +52,26 @@ namespace RSSViewer.Tests
             form.Show();
         }
 
+        // the message box that reports an error while the action runs is closed as soon as it shows, and returned
+        private Form CloseTheMessageBoxWhile(Action action)
+        {
+            Form messageBox = null;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                messageBox = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                if (messageBox != null)
+                {
+                    closer.Stop();
+                    messageBox.Close();
+                }
+            };
+            closer.Start();
+            action();
+            closer.Stop();
+            return messageBox;
+        }
+
         public void Dispose()
         {
             if (form != null)
@@ -79,22 +100,19 @@ namespace RSSViewer.Tests
         [Fact]
         public void MissingDatabaseIsReportedAndCanalStaysEmpty()
         {
-            Form messageBox = null;
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += (sender, e) =>
-            {
-                messageBox = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
-                if (messageBox != null)
-                {
-                    closer.Stop();
-                    messageBox.Close();
-                }
-            };
-            closer.Start();
-            ShowWithoutDatabase();
-            Assert.NotNull(messageBox);
+            Assert.NotNull(CloseTheMessageBoxWhile(ShowWithoutDatabase));
             Assert.Empty(form.cboCanal.Items);
             Assert.False(File.Exists(Path.Combine(root, "teste", "rss.mdb")));
+        }
+
+        [Fact]
+        public void DatabaseWithoutFeedsIsReportedAndLeftClosed()
+        {
+            string database = Path.Combine(root, "teste", "rss.mdb");
+            File.WriteAllBytes(database, new byte[0]);
+            Assert.NotNull(CloseTheMessageBoxWhile(ShowWithoutDatabase));
+            Assert.Empty(form.cboCanal.Items);
+            Assert.DoesNotContain(database, Directory.GetFiles("/proc/self/fd").Select(fd => new UnixSymbolicLinkInfo(fd).ContentsPath));
         }
 
         [Fact]
