@@ -85,20 +85,27 @@ namespace RSSViewer
         {
             if (cboCanal.Text != "")
             {
-                RSSChannel rssChannel;
-                rssChannel = new RSSChannel(cboCanal.Text);
-                // setup the channel summary
-                lblTitulo.Text = rssChannel.Title;
-                lblDescricao.Text = rssChannel.Description;
-                linkChannel.Text = rssChannel.Link;
-                linkChannel.Links[0].Start = 0;
-                linkChannel.Links[0].Length = rssChannel.Link.Length;
-                linkChannel.Links[0].LinkData = rssChannel.Link;
-                // display the items into the list box
-                feedItems = rssChannel.GetChannelItems();
-                lbItems.DisplayMember = "Title";
-                lbItems.ValueMember = "link";
-                lbItems.DataSource = feedItems;
+                try
+                {
+                    RSSChannel rssChannel;
+                    rssChannel = new RSSChannel(cboCanal.Text);
+                    // setup the channel summary
+                    lblTitulo.Text = rssChannel.Title;
+                    lblDescricao.Text = rssChannel.Description;
+                    linkChannel.Text = rssChannel.Link;
+                    linkChannel.Links[0].Start = 0;
+                    linkChannel.Links[0].Length = rssChannel.Link.Length;
+                    linkChannel.Links[0].LinkData = rssChannel.Link;
+                    // display the items into the list box
+                    feedItems = rssChannel.GetChannelItems();
+                    lbItems.DisplayMember = "Title";
+                    lbItems.ValueMember = "link";
+                    lbItems.DataSource = feedItems;
+                }
+                catch (Exception ex)
+                {
+                    Interaction.MsgBox("Erro de acesso ao canal : " + ex.Message, MsgBoxStyle.OkOnly, null);
+                }
             }
         }
 

@@ -116,6 +116,15 @@ namespace RSSViewer.Tests
         }
 
         [Fact]
+        public void FirstSavedChannelThatCannotBeReadIsReportedAndTheWindowOpens()
+        {
+            Assert.NotNull(CloseTheMessageBoxWhile(() => Show("http://127.0.0.1:9/outro.xml", server.Url)));
+            Assert.True(form.Visible);
+            Assert.Equal(2, form.cboCanal.Items.Count);
+            Assert.Equal("", form.lblTitulo.Text);
+        }
+
+        [Fact]
         public void AtualizarReadsTheTypedChannelAndItsItems()
         {
             Show();
